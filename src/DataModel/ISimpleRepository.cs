@@ -1,7 +1,5 @@
 using AutoMapper;
 using FenraRo.Core;
-using FenraRo.Core.Extensions;
-using FenraRo.Core.Helpers;
 using FenraRo.Core.Web;
 using FenraRo.DbTransfer;
 using System;

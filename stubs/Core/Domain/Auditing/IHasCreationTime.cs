@@ -1,0 +1,10 @@
+// Stand-in for the maker's package FenraRo.Core, which can't be had: only what src/ uses.
+namespace FenraRo.Core.Domain.Auditing
+{
+    /// <summary>
+    /// Marks a record that keeps its creation time.
+    /// </summary>
+    public interface IHasCreationTime
+    {
+    }
+}
