@@ -22,22 +22,17 @@ namespace FenraRo.AnthropinoDynamiko.Tests
   ""HrDatabase"": { ""HasMultipleErgodotes"": true }
 }";
 
-        private static T Bind<T>(string section)
+        [Fact]
+        public void SettingsBindFromJson()
         {
             var configuration = new ConfigurationBuilder()
                 .AddJsonStream(new MemoryStream(Encoding.UTF8.GetBytes(Settings)))
                 .Build();
-            return configuration.GetSection(section).Get<T>();
-        }
-
-        [Fact]
-        public void SettingsBindFromJson()
-        {
-            var email = Bind<EmailOptions>("Email");
-            var auth = Bind<AuthOptions>("Auth");
-            var app = Bind<AppOptions>("App");
-            var jobs = Bind<StartUpJobs>("StartUpJobs");
-            var database = Bind<HrDatabaseOptions>("HrDatabase");
+            var email = configuration.GetSection("Email").Get<EmailOptions>();
+            var auth = configuration.GetSection("Auth").Get<AuthOptions>();
+            var app = configuration.GetSection("App").Get<AppOptions>();
+            var jobs = configuration.GetSection("StartUpJobs").Get<StartUpJobs>();
+            var database = configuration.GetSection("HrDatabase").Get<HrDatabaseOptions>();
 
             Assert.True(email.IsEmailConfigured);
             Assert.Equal(50, email.MaxEmailsPerDay);
